@@ -4,8 +4,6 @@ using System.Windows.Forms;
 using System.Drawing;
 using System.Data.OleDb;
 using Microsoft.Reporting.WinForms;
-using CrystalDecisions.CrystalReports.Engine;
-using CrystalDecisions.Shared;
 using System.IO;
 
 namespace TorteZa

@@ -11,9 +11,9 @@ namespace TorteZa
 {
     public partial class mainForm : Form
     {
-        private static string path_svr_database = @"\\10.16.40.72\Shared\WELBENORParts\DataBase\dbWELBENOR.mdb";
+        private static string path_svr_database = Properties.Settings.Default.path_svr_database;
 
-        public string pic_root_path = @"\\10.16.40.72\Shared\WELBENORParts";
+        public string pic_root_path = Properties.Settings.Default.pic_root_path;
         public string app_path = AppDomain.CurrentDomain.BaseDirectory + "DB\\path.dll";
         public string app_root_path = AppDomain.CurrentDomain.BaseDirectory;
 
@@ -734,6 +734,7 @@ namespace TorteZa
         {
             
             tb_partname.Text = "";
+            tb_sapsifra.Text = "";
             cb_type.Text = "";
             cb_type.Enabled = false;
             cb_typ.Checked = false;

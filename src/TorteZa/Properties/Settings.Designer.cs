@@ -67,5 +67,23 @@ namespace TorteZa.Properties {
                 return ((string)(this["dbWELBENORConnectionString3"]));
             }
         }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("\\\\10.16.40.72\\Shared\\WELBENORParts\\DataBase\\dbWELBENOR.mdb")]
+        public string path_svr_database {
+            get {
+                return ((string)(this["path_svr_database"]));
+            }
+        }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("\\\\10.16.40.72\\Shared\\WELBENORParts")]
+        public string pic_root_path {
+            get {
+                return ((string)(this["pic_root_path"]));
+            }
+        }
     }
 }

@@ -473,6 +473,7 @@ namespace TorteZa
             this.administracijaToolStripMenuItem.Name = "administracijaToolStripMenuItem";
             this.administracijaToolStripMenuItem.Size = new System.Drawing.Size(158, 22);
             this.administracijaToolStripMenuItem.Text = "Administracija";
+            this.administracijaToolStripMenuItem.Click += new System.EventHandler(this.btnAdmin_Click);
             // 
             // trebovanjeToolStripMenuItem
             // 

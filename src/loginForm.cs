@@ -1,0 +1,84 @@
+#region
+
+using System;
+using System.Data.OleDb;
+using System.IO;
+using System.Windows.Forms;
+
+#endregion
+
+namespace TorteZa
+{
+    public partial class loginForm : Form
+    {
+        public string app_path = AppDomain.CurrentDomain.BaseDirectory + "DB\\path.dll";
+        public string path_svr_database = "";
+
+        public loginForm()
+        {
+            InitializeComponent();
+        }
+
+        #region PROVERA KORISNIKA
+
+        public bool user_check(string user, string pass)
+        {
+            bool found = false;
+            try
+            {
+                path_svr_database = File.ReadAllText(app_path);
+
+                var dbConn = new OleDbConnection();
+                dbConn.ConnectionString = "Provider=Microsoft.Jet.OLEDB.4.0;" + "Data Source =" +
+                                          path_svr_database + ";" + "Persist Security Info=False;";
+                dbConn.Open();
+
+                var dbcmd = new OleDbCommand();
+                dbcmd.Connection = dbConn;
+                dbcmd.CommandText = "SELECT * FROM tblLogin WHERE colUser = ? AND colPass = ?";
+                dbcmd.Parameters.AddWithValue("@colUser", user);
+                dbcmd.Parameters.AddWithValue("@colPass", pass);
+                OleDbDataReader dbreader = dbcmd.ExecuteReader();
+                if (dbreader.Read())
+                {
+                    found = true;
+                }
+                dbConn.Close();
+            }
+            catch (Exception e)
+            {
+                MessageBox.Show("Greška: " + e.Message);
+            }
+            return found;
+        }
+
+        #endregion
+
+        #region POZIV FUNKCIJA
+
+        private void btnLogin_Click(object sender, EventArgs e)
+        {
+            if (string.IsNullOrEmpty(tbUser.Text) || string.IsNullOrEmpty(tbPass.Text))
+            {
+                MessageBox.Show("Unesite korisničko ime i lozinku!", "Greška", MessageBoxButtons.OK,
+                    MessageBoxIcon.Warning);
+                return;
+            }
+
+            if (user_check(tbUser.Text, tbPass.Text))
+            {
+                var adminFrm = new adminForm();
+                adminFrm.ShowInTaskbar = false;
+                adminFrm.ShowDialog();
+                this.Close();
+            }
+            else
+            {
+                MessageBox.Show("Pogrešno korisničko ime ili lozinka!", "Greška", MessageBoxButtons.OK,
+                    MessageBoxIcon.Warning);
+            }
+        }
+
+        #endregion
+    }
+}
