@@ -35,12 +35,15 @@ namespace TorteZa.Tests
             work.Add(() =>
             {
                 var seen = new HashSet<Form>(Application.OpenForms.Cast<Form>());
+                var sighted = new HashSet<Form>();
                 var timer = new System.Windows.Forms.Timer { Interval = 50 };
                 timer.Tick += (s, e) =>
                 {
                     foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
                     {
                         if (seen.Contains(f) || !f.Visible || !f.Modal) continue;
+                        // a dialog is handled on the tick after it was first seen: one that closes itself goes by
+                        if (sighted.Add(f)) continue;
                         seen.Add(f);
                         said.Add(Said(f));
                         Action<Form> step = queue.Count > 0 ? queue.Dequeue() : null;
