@@ -37,7 +37,6 @@ namespace TorteZa
             this.label7 = new System.Windows.Forms.Label();
             this.tbCount = new System.Windows.Forms.TextBox();
             this.label6 = new System.Windows.Forms.Label();
-            this.btnBrowse = new System.Windows.Forms.Button();
             this.tbImageLink = new System.Windows.Forms.TextBox();
             this.label5 = new System.Windows.Forms.Label();
             this.cbPos02 = new System.Windows.Forms.ComboBox();
@@ -62,7 +61,6 @@ namespace TorteZa
             this.gbRdeo.Controls.Add(this.label7);
             this.gbRdeo.Controls.Add(this.tbCount);
             this.gbRdeo.Controls.Add(this.label6);
-            this.gbRdeo.Controls.Add(this.btnBrowse);
             this.gbRdeo.Controls.Add(this.tbImageLink);
             this.gbRdeo.Controls.Add(this.label5);
             this.gbRdeo.Controls.Add(this.cbPos02);
@@ -155,22 +153,12 @@ namespace TorteZa
             this.label6.TabIndex = 11;
             this.label6.Text = "Broj komada:";
             // 
-            // btnBrowse
-            // 
-            this.btnBrowse.Location = new System.Drawing.Point(148, 195);
-            this.btnBrowse.Name = "btnBrowse";
-            this.btnBrowse.Size = new System.Drawing.Size(26, 20);
-            this.btnBrowse.TabIndex = 10;
-            this.btnBrowse.Text = "...";
-            this.btnBrowse.UseVisualStyleBackColor = true;
-            this.btnBrowse.Click += new System.EventHandler(this.btnBrowse_Click);
-            // 
             // tbImageLink
             // 
             this.tbImageLink.BackColor = System.Drawing.Color.Gold;
             this.tbImageLink.Location = new System.Drawing.Point(6, 195);
             this.tbImageLink.Name = "tbImageLink";
-            this.tbImageLink.Size = new System.Drawing.Size(136, 20);
+            this.tbImageLink.Size = new System.Drawing.Size(168, 20);
             this.tbImageLink.TabIndex = 9;
             // 
             // label5
@@ -309,7 +297,6 @@ namespace TorteZa
         private System.Windows.Forms.ComboBox cbPos02;
         private System.Windows.Forms.Label label5;
         private System.Windows.Forms.TextBox tbImageLink;
-        private System.Windows.Forms.Button btnBrowse;
         private System.Windows.Forms.Label label6;
         private System.Windows.Forms.TextBox tbCount;
         private System.Windows.Forms.Label label7;

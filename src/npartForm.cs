@@ -13,8 +13,6 @@ namespace TorteZa
     {
         public string app_path = AppDomain.CurrentDomain.BaseDirectory + "DB\\path.dll";
         public string path_svr_database = "";
-        public string pictDefPath =
-            AppDomain.CurrentDomain.BaseDirectory + "Pictures\\WELBENOR_Parts\\";
 
         public npartForm()
         {
@@ -82,21 +80,6 @@ namespace TorteZa
                     MessageBoxIcon.Information);
                 this.Close();
             }
-        }
-
-        private void btnBrowse_Click(object sender, EventArgs e)
-        {
-            var openFileDialog = new OpenFileDialog();
-            openFileDialog.InitialDirectory = pictDefPath;
-            openFileDialog.Title = "Odaberi sliku";
-            openFileDialog.Filter = "Image Files (*.jpeg)|*.JPG;*.JPEG";
-
-            if (openFileDialog.ShowDialog() == DialogResult.OK)
-            {
-                tbImageLink.Text = Path.GetFileNameWithoutExtension(openFileDialog.FileName);
-            }
-
-            openFileDialog.Dispose();
         }
 
         #endregion
