@@ -61,11 +61,7 @@ namespace TorteZa.Tests
             {
                 Baza.Exec(m.ShareDb, "UPDATE tblParts SET colCount = 1 WHERE colName = 'LEZAJ 6204'");
                 Baza.Exec(m.ShareDb, "UPDATE tblParts SET colCount = 3 WHERE colName = 'OT-PAPER-NOVA NAZIVNICA'");
-                Ui.Run(() =>
-                {
-                    Ui.Click(m.Main, "btnRef");
-                    Ui.Click(m.Main, "btnWarning");
-                });
+                Ui.Run(() => Ui.Click(m.Main, "btnRef"));
                 var colours = m.Grid.Rows.Cast<DataGridViewRow>().Select(r => r.DefaultCellStyle.BackColor).ToArray();
                 Assert.Equal(new[] { Color.Yellow, Color.Yellow, Color.Red, Color.Empty }, colours);
             }
