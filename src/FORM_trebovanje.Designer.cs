@@ -806,6 +806,7 @@ namespace TorteZa
             catch (Exception ex)
             {
                 MessageBox.Show("Greška: " + ex.Message);
+                throw;
             }
         }
 
@@ -1112,6 +1113,7 @@ namespace TorteZa
             catch (Exception ex)
             {
                 MessageBox.Show("Greška: " + ex.Message, "Greška");
+                throw;
             }
         }
 

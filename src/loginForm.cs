@@ -3,6 +3,7 @@
 using System;
 using System.Data.OleDb;
 using System.IO;
+using System.Security.Cryptography;
 using System.Windows.Forms;
 
 #endregion
@@ -35,13 +36,15 @@ namespace TorteZa
 
                 var dbcmd = new OleDbCommand();
                 dbcmd.Connection = dbConn;
-                dbcmd.CommandText = "SELECT * FROM tblLogin WHERE colUser = ? AND colPass = ?";
+                dbcmd.CommandText = "SELECT colPass FROM tblLogin WHERE colUser = ?";
                 dbcmd.Parameters.AddWithValue("@colUser", user);
-                dbcmd.Parameters.AddWithValue("@colPass", pass);
                 OleDbDataReader dbreader = dbcmd.ExecuteReader();
                 if (dbreader.Read())
                 {
-                    found = true;
+                    // colPass: so i PBKDF2-SHA256 (100000 krugova) lozinke, Base64, razdvojeni sa ':'
+                    string[] so_hes = dbreader["colPass"].ToString().Split(':');
+                    var pbkdf2 = new Rfc2898DeriveBytes(pass, Convert.FromBase64String(so_hes[0]), 100000, HashAlgorithmName.SHA256);
+                    found = Convert.ToBase64String(pbkdf2.GetBytes(32)) == so_hes[1];
                 }
                 dbConn.Close();
             }

@@ -1139,6 +1139,7 @@ namespace TorteZa
             catch (Exception ex)
             {
                 MessageBox.Show("Greška: " + ex.Message, "Greška");
+                throw;
             }
         }
 
@@ -1161,6 +1162,7 @@ namespace TorteZa
             catch (Exception ex)
             {
                 MessageBox.Show("Greška: " + ex.Message, "Greška");
+                throw;
             }
         }
 
@@ -1183,6 +1185,7 @@ namespace TorteZa
             catch (Exception ex)
             {
                 MessageBox.Show("Greška: " + ex.Message, "Greška");
+                throw;
             }
         }
 
@@ -1205,6 +1208,7 @@ namespace TorteZa
             catch (Exception ex)
             {
                 MessageBox.Show("Greška: " + ex.Message, "Greška");
+                throw;
             }
         }
 
@@ -1227,6 +1231,7 @@ namespace TorteZa
             catch (Exception ex)
             {
                 MessageBox.Show("Greška: " + ex.Message, "Greška");
+                throw;
             }
         }
 
@@ -1249,6 +1254,7 @@ namespace TorteZa
             catch (Exception ex)
             {
                 MessageBox.Show("Greška: " + ex.Message, "Greška");
+                throw;
             }
         }
 
@@ -1271,6 +1277,7 @@ namespace TorteZa
             catch (Exception ex)
             {
                 MessageBox.Show("Greška: " + ex.Message, "Greška");
+                throw;
             }
         }
 
@@ -1293,6 +1300,7 @@ namespace TorteZa
             catch (Exception ex)
             {
                 MessageBox.Show("Greška: " + ex.Message, "Greška");
+                throw;
             }
         }
 
@@ -1315,6 +1323,7 @@ namespace TorteZa
             catch (Exception ex)
             {
                 MessageBox.Show("Greška: " + ex.Message, "Greška");
+                throw;
             }
         }
 
@@ -1337,6 +1346,7 @@ namespace TorteZa
             catch (Exception ex)
             {
                 MessageBox.Show("Greška: " + ex.Message, "Greška");
+                throw;
             }
         }
 
@@ -1370,6 +1380,7 @@ namespace TorteZa
             catch (Exception ex)
             {
                 MessageBox.Show("Greška: " + ex.Message);
+                throw;
             }
         }
 
@@ -1664,6 +1675,7 @@ namespace TorteZa
             catch (Exception ex)
             {
                 MessageBox.Show("Greška: " + ex.Message, "Greška");
+                throw;
             }
         }
 

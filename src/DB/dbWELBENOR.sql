@@ -10,5 +10,6 @@ INSERT INTO tblTFReport (colRB) VALUES ('1.'), ('2.'), ('3.'), ('4.'), ('5.'), (
 CREATE TABLE tblSNDMagacin (ID INTEGER PRIMARY KEY AUTOINCREMENT, colIme TEXT, colSAP TEXT, colOpis TEXT, colPnM TEXT, colPuM TEXT,
     colKol TEXT);
 CREATE TABLE tblLabela (ID INTEGER PRIMARY KEY AUTOINCREMENT, colImeDela TEXT, colSN TEXT, colSAP TEXT, colTip TEXT, colColNmb TEXT);
+-- colPass: so i PBKDF2-SHA256 (100000 krugova) lozinke, Base64, razdvojeni sa ':'
 CREATE TABLE tblLogin (ID INTEGER PRIMARY KEY AUTOINCREMENT, colUser TEXT, colPass TEXT);
-INSERT INTO tblLogin (colUser, colPass) VALUES ('admin', 'welbenor');
+INSERT INTO tblLogin (colUser, colPass) VALUES ('admin', 'Y51gPif1bsO2ZmR04jvcGA==:DuRwd2pwtL11waLIeL9mypYKKAZi6en0BBAcRKJN7Hg=');

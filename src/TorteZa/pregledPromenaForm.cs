@@ -90,6 +90,7 @@ namespace TorteZa
                         } // End of if
                     } // End of if
                 } // End of while
+                cn.Close();
             }
             catch (Exception ex)
             {

@@ -30,6 +30,7 @@ namespace TorteZa.Tests
                     Ui.Answer(DialogResult.OK), Ui.Answer(DialogResult.OK), f => { admin = f; f.Close(); });
                 Assert.Equal(new[] { "Prijava", "Unesite korisničko ime i lozinku!", "Pogrešno korisničko ime ili lozinka!", "Administracija" }, said);
                 Assert.IsType<adminForm>(admin);
+                Assert.DoesNotContain("welbenor", Baza.Rows(m.ShareDb, "SELECT colPass FROM tblLogin")[0]);
             }
         }
 

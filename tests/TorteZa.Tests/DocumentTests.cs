@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
@@ -96,6 +97,39 @@ namespace TorteZa.Tests
                 Assert.Equal(new[] { "5", "2", "0", "5000" }, Baza.Rows(m.ShareDb, "SELECT colCount FROM tblParts"));
                 Assert.Empty(Baza.Rows(m.ShareDb, "SELECT * FROM tblMagacineCng"));
             }
+        }
+
+        // A document whose number cannot be read, or whose lines or stock cannot be written, is shown as an
+        // error and the form stays open; it is not reported as done.
+        [Fact]
+        public void Trebovanje_and_utrosak_that_fail_to_read_or_write_are_not_reported_as_done()
+        {
+            Action<string, string> fails = (button, broken) =>
+            {
+                using (var m = new Magacin())
+                {
+                    Baza.Exec(m.ShareDb, broken);
+                    var steps = new List<Action<Form>> { f =>
+                    {
+                        Line(f, "01", "LEZAJ 6204");
+                        Ui.Click(f, "btnPrint");
+                        Assert.True(f.Visible);
+                        f.Close();
+                    } };
+                    if (button == "btnUtr") steps.Add(Ui.Answer(DialogResult.Yes));
+                    steps.Add(Ui.Answer(DialogResult.OK));
+                    steps.Add(Ui.Answer(DialogResult.OK));
+                    var said = Ui.Run(() => Ui.Click(m.Main, button), steps.ToArray());
+                    Assert.StartsWith("Greška: ", said[said.Count - 1]);
+                    Assert.Equal(said[said.Count - 2], said[said.Count - 1]);
+                    Assert.Empty(Baza.Rows(m.ShareDb, "SELECT * FROM tblMagacineCng WHERE colDocRb <> 'A'"));
+                }
+            };
+            string full = "CREATE TRIGGER pun BEFORE INSERT ON tblMagacineCng BEGIN SELECT RAISE(ABORT, 'disk je pun'); END";
+            fails("btnTreb", full);
+            fails("btnTreb", "INSERT INTO tblMagacineCng (colTip, colDocRb, colDocRbYear) VALUES ('01', 'A', '" + Magacin.Year + "')");
+            fails("btnUtr", full);
+            fails("btnUtr", "CREATE TRIGGER zakljucano BEFORE UPDATE ON tblParts BEGIN SELECT RAISE(ABORT, 'zaključano'); END");
         }
 
         // The quantity buttons: pack sizes 1241 and 4000 for the two named parts, 1 for others;

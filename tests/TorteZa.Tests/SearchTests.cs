@@ -50,6 +50,11 @@ namespace TorteZa.Tests
                     Assert.Equal("", sap.Text);
                     Assert.False(Ui.Get<CheckBox>(m.Main, "cb_p01").Checked);
                     Assert.False(Ui.Get<ComboBox>(m.Main, "cb_pos02").Enabled);
+
+                    // a part without type, positions and SAP code is found while their filters are empty
+                    Baza.Exec(m.ShareDb, "INSERT INTO tblParts (colName, colCount) VALUES ('KLIN 8', 4)");
+                    name.Text = "KLIN";
+                    Assert.Equal(new[] { "KLIN 8" }, m.GridNames());
                 });
             }
         }

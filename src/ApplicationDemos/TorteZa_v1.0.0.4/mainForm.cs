@@ -356,10 +356,10 @@ namespace TorteZa
                 OleDbCommand oCmd = new OleDbCommand();
                 oCmd.Connection = oConn;
                 oCmd.CommandText = "SELECT colName as [Ime dela], colType as [Tip], colMat as [SAP šifra], colPartSN as [SN], colPosOnMach as [Pozicija na mašini], colPosInRaf as [Pozicija u rafu], colLinkToPic as [Slika], colCount as [Količina] FROM tblParts WHERE colName LIKE ?" +
-                                    " AND colMat LIKE ?" +
-                                    " AND colType LIKE ?" +
-                                    " AND colPosOnMach LIKE ?" +
-                                    " AND colPosInRaf LIKE ?";
+                                    " AND IIF(colMat IS NULL, '', colMat) LIKE ?" +
+                                    " AND IIF(colType IS NULL, '', colType) LIKE ?" +
+                                    " AND IIF(colPosOnMach IS NULL, '', colPosOnMach) LIKE ?" +
+                                    " AND IIF(colPosInRaf IS NULL, '', colPosInRaf) LIKE ?";
                 oCmd.Parameters.AddWithValue("@name", "%" + tb_partname.Text + "%");
                 oCmd.Parameters.AddWithValue("@mat", tb_sapsifra.Text + "%");
                 oCmd.Parameters.AddWithValue("@type", cb_type.Text + "%");
