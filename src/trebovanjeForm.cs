@@ -778,7 +778,7 @@ namespace TorteZa
         {
             try
             {
-                int broj_med_hall_out = 0;
+                int max_val = 0;
                 OleDbConnection conn = new OleDbConnection();
                 conn.ConnectionString = @"Provider=Microsoft.Jet.OLEDB.4.0;Data Source =" + path_svr_database + ";Persist Security Info=False;";
                 conn.Open();
@@ -792,16 +792,16 @@ namespace TorteZa
                 {
                     if (!string.IsNullOrEmpty(reader["colDocRb"].ToString()))
                     {
-                        int boddtmp = Convert.ToInt32(reader["colDocRb"].ToString());
-                        if (boddtmp > broj_med_hall_out)
+                        int temp_val = Convert.ToInt32(reader["colDocRb"].ToString());
+                        if (temp_val > max_val)
                         {
-                            broj_med_hall_out = boddtmp;
+                            max_val = temp_val;
                         }
                     }
                 }
                 conn.Close();
 
-                broj_dokumenta = broj_med_hall_out + 1;
+                broj_dokumenta = max_val + 1;
             }
             catch (Exception ex)
             {
