@@ -154,12 +154,12 @@ namespace TorteZa
                         // Pretvaranje izabranog itema listboksa u string
                         string mySplit = lb_promene.SelectedItem.ToString();
                         nmb_prom = mySplit;
-                        string[] words_count = Regex.Split(mySplit, splitter);
+                        string[] words = Regex.Split(mySplit, splitter);
                         // Godina
-                        string yr = words_count[0];
+                        string yr = words[0];
                         stor_doc_yr = yr;
                         // Redni broj
-                        string docnmb = words_count[2];
+                        string docnmb = words[2];
                         stor_doc_nmb = docnmb;
 
                         OleDbConnection cn = new OleDbConnection();
