@@ -14,19 +14,19 @@ namespace TorteZa
         public String pozicija_02 = "";
         public String report_name = "";
 
-        public repView02Form(String p_01, 
-                             String p_02, 
-                             String p_03, 
-                             String p_04, 
-                             String p_05)
+        public repView02Form(String ime_dela, 
+                             String sap_sifra, 
+                             String tip_dela, 
+                             String pozicija_01, 
+                             String pozicija_02)
         {
             InitializeComponent();
 
-            ime_dela = p_01;
-            sap_sifra = p_02;
-            tip_dela = p_03;
-            pozicija_01 = p_04;
-            pozicija_02 = p_05;
+            this.ime_dela = ime_dela;
+            this.sap_sifra = sap_sifra;
+            this.tip_dela = tip_dela;
+            this.pozicija_01 = pozicija_01;
+            this.pozicija_02 = pozicija_02;
         }
 
         private void repView02Form_Load(object sender, EventArgs e)
@@ -61,42 +61,15 @@ namespace TorteZa
                     pozicija_02 = " "; 
                 }
 
-                var ReportParameters = new Microsoft
-                                            .Reporting
-                                            .WinForms
-                                            .ReportParameterCollection
-                                            {
-                                                new Microsoft
-                                                        .Reporting
-                                                        .WinForms
-                                                        .ReportParameter("ReportName", 
-                                                                         report_name),
-                                                new Microsoft
-                                                        .Reporting
-                                                        .WinForms
-                                                        .ReportParameter("ReportPartName", 
-                                                                         ime_dela),
-                                                new Microsoft
-                                                        .Reporting
-                                                        .WinForms
-                                                        .ReportParameter("ReportSAP", 
-                                                                         sap_sifra),
-                                                new Microsoft
-                                                        .Reporting
-                                                        .WinForms
-                                                        .ReportParameter("ReportTIP", 
-                                                                         tip_dela),
-                                                new Microsoft
-                                                        .Reporting
-                                                        .WinForms
-                                                        .ReportParameter("ReportPos01", 
-                                                                         pozicija_01),
-                                                new Microsoft
-                                                        .Reporting
-                                                        .WinForms
-                                                        .ReportParameter("ReportPos02", 
-                                                                         pozicija_02)
-                                            };
+                var ReportParameters = new Microsoft.Reporting.WinForms.ReportParameterCollection
+                {
+                    new Microsoft.Reporting.WinForms.ReportParameter("ReportName", report_name),
+                    new Microsoft.Reporting.WinForms.ReportParameter("ReportPartName", ime_dela),
+                    new Microsoft.Reporting.WinForms.ReportParameter("ReportSAP", sap_sifra),
+                    new Microsoft.Reporting.WinForms.ReportParameter("ReportTIP", tip_dela),
+                    new Microsoft.Reporting.WinForms.ReportParameter("ReportPos01", pozicija_01),
+                    new Microsoft.Reporting.WinForms.ReportParameter("ReportPos02", pozicija_02)
+                };
                 this.reportViewer1.LocalReport.SetParameters(ReportParameters);
                 this.reportViewer1.RefreshReport();
                 this.reportViewer1.SetDisplayMode(Microsoft.Reporting.WinForms.DisplayMode.PrintLayout);

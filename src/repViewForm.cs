@@ -10,40 +10,25 @@ namespace TorteZa
         public String doc_year = "";
         public int broj_dokumenta = 0;
 
-        public repViewForm(String p_01, 
-                           int p_02)
+        public repViewForm(String doc_year, 
+                           int broj_dokumenta)
         {
             InitializeComponent();
 
-            doc_year = p_01;
-            broj_dokumenta = p_02;
+            this.doc_year = doc_year;
+            this.broj_dokumenta = broj_dokumenta;
         }
 
         private void repViewForm_Load(object sender, EventArgs e)
         {
             this.tblTFReportTableAdapter.Fill(this.dbWELBENORDataSet.tblTFReport);
 
-            var ReportParameters = new Microsoft
-                                        .Reporting
-                                        .WinForms
-                                        .ReportParameterCollection
-                                        {
-                                            new Microsoft
-                                                    .Reporting
-                                                    .WinForms
-                                                    .ReportParameter("BrojDokumenta", 
-                                                                     broj_dokumenta.ToString()),
-                                            new Microsoft
-                                                    .Reporting
-                                                    .WinForms
-                                                    .ReportParameter("Godina", 
-                                                                     doc_year),
-                                            new Microsoft
-                                                    .Reporting
-                                                    .WinForms
-                                                    .ReportParameter("TipDokumenta", 
-                                                                     this.Text)
-                                        };
+            var ReportParameters = new Microsoft.Reporting.WinForms.ReportParameterCollection
+            {
+                new Microsoft.Reporting.WinForms.ReportParameter("BrojDokumenta", broj_dokumenta.ToString()),
+                new Microsoft.Reporting.WinForms.ReportParameter("Godina", doc_year),
+                new Microsoft.Reporting.WinForms.ReportParameter("TipDokumenta", this.Text)
+            };
             this.reportViewer1.LocalReport.SetParameters(ReportParameters);
             this.reportViewer1.RefreshReport();
             this.reportViewer1.SetDisplayMode(Microsoft.Reporting.WinForms.DisplayMode.PrintLayout);
