@@ -296,10 +296,8 @@ namespace TorteZa
 
                 var dbcmd = new OleDbCommand();
                 dbcmd.Connection = dbConn;
-                string src_string;
-                src_string = tbSrc.Text;
                 dbcmd.CommandText = "SELECT * FROM tblParts WHERE colName LIKE ?";
-                dbcmd.Parameters.AddWithValue("@colName", "%" + src_string + "%");
+                dbcmd.Parameters.AddWithValue("@colName", "%" + tbSrc.Text + "%");
                 OleDbDataReader dbreader = dbcmd.ExecuteReader();
                 while (dbreader.Read())
                 {
