@@ -187,10 +187,10 @@ namespace TorteZa
 
                 System.Windows.Forms.Cursor.Current = Cursors.Default;
             }
-            catch (Exception sex)
+            catch (Exception ex)
             {
                 System.Windows.Forms.Cursor.Current = Cursors.Default;
-                System.Windows.Forms.MessageBox.Show("Greška (CB Type): " + sex.Message);
+                System.Windows.Forms.MessageBox.Show("Greška (CB Type): " + ex.Message);
             }
         }
 
@@ -235,10 +235,10 @@ namespace TorteZa
 
                 System.Windows.Forms.Cursor.Current = Cursors.Default;
             }
-            catch (Exception sex)
+            catch (Exception ex)
             {
                 System.Windows.Forms.Cursor.Current = Cursors.Default;
-                System.Windows.Forms.MessageBox.Show("Greška (CB Pos01): " + sex.Message);
+                System.Windows.Forms.MessageBox.Show("Greška (CB Pos01): " + ex.Message);
             }
         }
 
@@ -283,10 +283,10 @@ namespace TorteZa
 
                 System.Windows.Forms.Cursor.Current = Cursors.Default;
             }
-            catch (Exception sex)
+            catch (Exception ex)
             {
                 System.Windows.Forms.Cursor.Current = Cursors.Default;
-                System.Windows.Forms.MessageBox.Show("Greška (CB Pos02): " + sex.Message);
+                System.Windows.Forms.MessageBox.Show("Greška (CB Pos02): " + ex.Message);
             }
         }
 
@@ -423,7 +423,7 @@ namespace TorteZa
                 oCmd.CommandText = "DELETE * FROM tblSNDMagacin";
                 oCmd.ExecuteNonQuery();
 
-                for (int r = 0; r.CompareTo(dgv_parts.Rows.Count - 1) <= 0; r++)
+                for (int r = 0; r < dgv_parts.Rows.Count; r++)
                 {
                     string ime = dgv_parts.Rows[r].Cells[0].Value.ToString();
                     string sap = dgv_parts.Rows[r].Cells[2].Value.ToString();
@@ -473,7 +473,7 @@ namespace TorteZa
                 oConn.ConnectionString = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=|DataDirectory|\\DB\\dbWELBENOR.mdb;" + "Persist Security Info=False;";
                 oConn.Open();
 
-                for (int r = 0; r.CompareTo(dgv_parts.Rows.Count) < 0; r++)
+                for (int r = 0; r < dgv_parts.Rows.Count; r++)
                 {
 
                     //all strings
