@@ -40,8 +40,7 @@ namespace TorteZa
 
             if (File.Exists(path_svr_database) == true)
             {
-                string folderPath = AppDomain.CurrentDomain.BaseDirectory;
-                string filePath = folderPath + "DB\\dbWELBENOR.mdb";
+                string filePath = app_root_path + "DB\\dbWELBENOR.mdb";
                 File.Copy(path_svr_database, filePath, true);
                 File.WriteAllText(app_path, path_svr_database);
                 System.Windows.Forms.Cursor.Current = Cursors.Default;
