@@ -42,16 +42,12 @@ namespace TorteZa
 
             try
             {
-                // Deklaracija lokalnwe promenljive
-                string ch_tip = "";
                 if (rb_01.Checked && !rb_02.Checked)
                 {
-                    ch_tip = "01";
                     str_type = "01";
                 }
                 else
                 {
-                    ch_tip = "02";
                     str_type = "02";
                 } // End of if
 
@@ -61,7 +57,7 @@ namespace TorteZa
                 cn.Open();
                 OleDbCommand cm = new OleDbCommand();
                 cm.Connection = cn;
-                cm.CommandText = "SELECT * FROM tblMagacineCng WHERE colTip='" + ch_tip + "'";
+                cm.CommandText = "SELECT * FROM tblMagacineCng WHERE colTip='" + str_type + "'";
                 OleDbDataReader dr_01 = cm.ExecuteReader();
 
                 // Sve do poslednjeg reda
