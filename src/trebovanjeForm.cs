@@ -827,8 +827,6 @@ namespace TorteZa
                     string StrTip = "01";
                     broj_dela++;
                     string BrojDela = broj_dela.ToString();
-                    string sapStr = StrSAPsifraVal;
-                    string snStr = StrSNVal;
 
                     OleDbCommand command01 = new OleDbCommand();
                     command01.Connection = conn;
@@ -841,8 +839,8 @@ namespace TorteZa
                     command01.Parameters.AddWithValue("@colTip", StrTip);
                     command01.Parameters.AddWithValue("@colDocRb", StrDocRb);
                     command01.Parameters.AddWithValue("@colDocRbYear", doc_year);
-                    command01.Parameters.AddWithValue("@colSAP", sapStr);
-                    command01.Parameters.AddWithValue("@colPartSN", snStr);
+                    command01.Parameters.AddWithValue("@colSAP", StrSAPsifraVal);
+                    command01.Parameters.AddWithValue("@colPartSN", StrSNVal);
                     command01.ExecuteNonQuery();
                 }
 
@@ -856,8 +854,6 @@ namespace TorteZa
                     string StrTip = "01";
                     broj_dela++;
                     string BrojDela = broj_dela.ToString();
-                    string sapStr = StrSAPsifraVal02;
-                    string snStr = StrSNVal02;
 
                     OleDbCommand command02 = new OleDbCommand();
                     command02.Connection = conn;
@@ -870,8 +866,8 @@ namespace TorteZa
                     command02.Parameters.AddWithValue("@colTip", StrTip);
                     command02.Parameters.AddWithValue("@colDocRb", StrDocRb);
                     command02.Parameters.AddWithValue("@colDocRbYear", doc_year);
-                    command02.Parameters.AddWithValue("@colSAP", sapStr);
-                    command02.Parameters.AddWithValue("@colPartSN", snStr);
+                    command02.Parameters.AddWithValue("@colSAP", StrSAPsifraVal02);
+                    command02.Parameters.AddWithValue("@colPartSN", StrSNVal02);
                     command02.ExecuteNonQuery();
                 }
 
@@ -885,8 +881,6 @@ namespace TorteZa
                     string StrTip = "01";
                     broj_dela++;
                     string BrojDela = broj_dela.ToString();
-                    string sapStr = StrSAPsifraVal03;
-                    string snStr = StrSNVal03;
 
                     OleDbCommand command03 = new OleDbCommand();
                     command03.Connection = conn;
@@ -899,8 +893,8 @@ namespace TorteZa
                     command03.Parameters.AddWithValue("@colTip", StrTip);
                     command03.Parameters.AddWithValue("@colDocRb", StrDocRb);
                     command03.Parameters.AddWithValue("@colDocRbYear", doc_year);
-                    command03.Parameters.AddWithValue("@colSAP", sapStr);
-                    command03.Parameters.AddWithValue("@colPartSN", snStr);
+                    command03.Parameters.AddWithValue("@colSAP", StrSAPsifraVal03);
+                    command03.Parameters.AddWithValue("@colPartSN", StrSNVal03);
                     command03.ExecuteNonQuery();
                 }
 
@@ -914,8 +908,6 @@ namespace TorteZa
                     string StrTip = "01";
                     broj_dela++;
                     string BrojDela = broj_dela.ToString();
-                    string sapStr = StrSAPsifraVal04;
-                    string snStr = StrSNVal04;
 
                     OleDbCommand command04 = new OleDbCommand();
                     command04.Connection = conn;
@@ -928,8 +920,8 @@ namespace TorteZa
                     command04.Parameters.AddWithValue("@colTip", StrTip);
                     command04.Parameters.AddWithValue("@colDocRb", StrDocRb);
                     command04.Parameters.AddWithValue("@colDocRbYear", doc_year);
-                    command04.Parameters.AddWithValue("@colSAP", sapStr);
-                    command04.Parameters.AddWithValue("@colPartSN", snStr);
+                    command04.Parameters.AddWithValue("@colSAP", StrSAPsifraVal04);
+                    command04.Parameters.AddWithValue("@colPartSN", StrSNVal04);
                     command04.ExecuteNonQuery();
                 }
 
@@ -943,8 +935,6 @@ namespace TorteZa
                     string StrTip = "01";
                     broj_dela++;
                     string BrojDela = broj_dela.ToString();
-                    string sapStr = StrSAPsifraVal05;
-                    string snStr = StrSNVal05;
 
                     OleDbCommand command05 = new OleDbCommand();
                     command05.Connection = conn;
@@ -957,8 +947,8 @@ namespace TorteZa
                     command05.Parameters.AddWithValue("@colTip", StrTip);
                     command05.Parameters.AddWithValue("@colDocRb", StrDocRb);
                     command05.Parameters.AddWithValue("@colDocRbYear", doc_year);
-                    command05.Parameters.AddWithValue("@colSAP", sapStr);
-                    command05.Parameters.AddWithValue("@colPartSN", snStr);
+                    command05.Parameters.AddWithValue("@colSAP", StrSAPsifraVal05);
+                    command05.Parameters.AddWithValue("@colPartSN", StrSNVal05);
                     command05.ExecuteNonQuery();
                 }
 
@@ -972,8 +962,6 @@ namespace TorteZa
                     string StrTip = "01";
                     broj_dela++;
                     string BrojDela = broj_dela.ToString();
-                    string sapStr = StrSAPsifraVal06;
-                    string snStr = StrSNVal06;
 
                     OleDbCommand command06 = new OleDbCommand();
                     command06.Connection = conn;
@@ -986,8 +974,8 @@ namespace TorteZa
                     command06.Parameters.AddWithValue("@colTip", StrTip);
                     command06.Parameters.AddWithValue("@colDocRb", StrDocRb);
                     command06.Parameters.AddWithValue("@colDocRbYear", doc_year);
-                    command06.Parameters.AddWithValue("@colSAP", sapStr);
-                    command06.Parameters.AddWithValue("@colPartSN", snStr);
+                    command06.Parameters.AddWithValue("@colSAP", StrSAPsifraVal06);
+                    command06.Parameters.AddWithValue("@colPartSN", StrSNVal06);
                     command06.ExecuteNonQuery();
                 }
 
@@ -1001,8 +989,6 @@ namespace TorteZa
                     string StrTip = "01";
                     broj_dela++;
                     string BrojDela = broj_dela.ToString();
-                    string sapStr = StrSAPsifraVal07;
-                    string snStr = StrSNVal07;
 
                     OleDbCommand command07 = new OleDbCommand();
                     command07.Connection = conn;
@@ -1015,8 +1001,8 @@ namespace TorteZa
                     command07.Parameters.AddWithValue("@colTip", StrTip);
                     command07.Parameters.AddWithValue("@colDocRb", StrDocRb);
                     command07.Parameters.AddWithValue("@colDocRbYear", doc_year);
-                    command07.Parameters.AddWithValue("@colSAP", sapStr);
-                    command07.Parameters.AddWithValue("@colPartSN", snStr);
+                    command07.Parameters.AddWithValue("@colSAP", StrSAPsifraVal07);
+                    command07.Parameters.AddWithValue("@colPartSN", StrSNVal07);
                     command07.ExecuteNonQuery();
                 }
 
@@ -1030,8 +1016,6 @@ namespace TorteZa
                     string StrTip = "01";
                     broj_dela++;
                     string BrojDela = broj_dela.ToString();
-                    string sapStr = StrSAPsifraVal08;
-                    string snStr = StrSNVal08;
 
 
                     OleDbCommand command08 = new OleDbCommand();
@@ -1045,8 +1029,8 @@ namespace TorteZa
                     command08.Parameters.AddWithValue("@colTip", StrTip);
                     command08.Parameters.AddWithValue("@colDocRb", StrDocRb);
                     command08.Parameters.AddWithValue("@colDocRbYear", doc_year);
-                    command08.Parameters.AddWithValue("@colSAP", sapStr);
-                    command08.Parameters.AddWithValue("@colPartSN", snStr);
+                    command08.Parameters.AddWithValue("@colSAP", StrSAPsifraVal08);
+                    command08.Parameters.AddWithValue("@colPartSN", StrSNVal08);
                     command08.ExecuteNonQuery();
                 }
 
@@ -1060,8 +1044,6 @@ namespace TorteZa
                     string StrTip = "01";
                     broj_dela++;
                     string BrojDela = broj_dela.ToString();
-                    string sapStr = StrSAPsifraVal09;
-                    string snStr = StrSNVal09;
 
                     OleDbCommand command09 = new OleDbCommand();
                     command09.Connection = conn;
@@ -1074,8 +1056,8 @@ namespace TorteZa
                     command09.Parameters.AddWithValue("@colTip", StrTip);
                     command09.Parameters.AddWithValue("@colDocRb", StrDocRb);
                     command09.Parameters.AddWithValue("@colDocRbYear", doc_year);
-                    command09.Parameters.AddWithValue("@colSAP", sapStr);
-                    command09.Parameters.AddWithValue("@colPartSN", snStr);
+                    command09.Parameters.AddWithValue("@colSAP", StrSAPsifraVal09);
+                    command09.Parameters.AddWithValue("@colPartSN", StrSNVal09);
                     command09.ExecuteNonQuery();
                 }
 
@@ -1089,8 +1071,6 @@ namespace TorteZa
                     string StrTip = "01";
                     broj_dela++;
                     string BrojDela = broj_dela.ToString();
-                    string sapStr = StrSAPsifraVal10;
-                    string snStr = StrSNVal10;
 
                     OleDbCommand command10 = new OleDbCommand();
                     command10.Connection = conn;
@@ -1103,8 +1083,8 @@ namespace TorteZa
                     command10.Parameters.AddWithValue("@colTip", StrTip);
                     command10.Parameters.AddWithValue("@colDocRb", StrDocRb);
                     command10.Parameters.AddWithValue("@colDocRbYear", doc_year);
-                    command10.Parameters.AddWithValue("@colSAP", sapStr);
-                    command10.Parameters.AddWithValue("@colPartSN", snStr);
+                    command10.Parameters.AddWithValue("@colSAP", StrSAPsifraVal10);
+                    command10.Parameters.AddWithValue("@colPartSN", StrSNVal10);
                     command10.ExecuteNonQuery();
                 }
 

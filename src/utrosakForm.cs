@@ -1401,8 +1401,6 @@ namespace TorteZa
                     String tip_dokumenta = "02"; //TipInfo
                     broj_dela += 1;
                     String broj_dela_str = broj_dela.ToString(); //RedniBrojInfo
-                    String Part_SAP_temp = StrSAPsifraVal;
-                    String Part_SN_temp = StrSNVal;
                     OleDbCommand oda = new OleDbCommand();
                     oda.Connection = conn;
                     oda.CommandText = "INSERT into tblMagacineCng (colRedBroj, colDatum, colVreme, colImeDela, colKolicina, colTip, colDocRb, colDocRbYear, colSAP, colPartSN) values (?, ?, ?, ?, ?, ?, ?, ?, ?, ?)";
@@ -1414,8 +1412,8 @@ namespace TorteZa
                     oda.Parameters.AddWithValue("@colTip", tip_dokumenta);
                     oda.Parameters.AddWithValue("@colDocRb", broj_dokumenta_str);
                     oda.Parameters.AddWithValue("@colDocRbYear", doc_year);
-                    oda.Parameters.AddWithValue("@colSAP", Part_SAP_temp);
-                    oda.Parameters.AddWithValue("@colPartSN", Part_SN_temp);
+                    oda.Parameters.AddWithValue("@colSAP", StrSAPsifraVal);
+                    oda.Parameters.AddWithValue("@colPartSN", StrSNVal);
                     oda.ExecuteNonQuery();
                 }
 
@@ -1429,8 +1427,6 @@ namespace TorteZa
                     String tip_dokumenta = "02";
                     broj_dela += 1;
                     String broj_dela_str = broj_dela.ToString();
-                    String Part_SAP_temp = StrSAPsifraVal02;
-                    String Part_SN_temp = StrSNVal02;
                     OleDbCommand oda = new OleDbCommand();
                     oda.Connection = conn;
                     oda.CommandText = "INSERT into tblMagacineCng (colRedBroj, colDatum, colVreme, colImeDela, colKolicina, colTip, colDocRb, colDocRbYear, colSAP, colPartSN) values (?, ?, ?, ?, ?, ?, ?, ?, ?, ?)";
@@ -1442,8 +1438,8 @@ namespace TorteZa
                     oda.Parameters.AddWithValue("@colTip", tip_dokumenta);
                     oda.Parameters.AddWithValue("@colDocRb", broj_dokumenta_str);
                     oda.Parameters.AddWithValue("@colDocRbYear", doc_year);
-                    oda.Parameters.AddWithValue("@colSAP", Part_SAP_temp);
-                    oda.Parameters.AddWithValue("@colPartSN", Part_SN_temp);
+                    oda.Parameters.AddWithValue("@colSAP", StrSAPsifraVal02);
+                    oda.Parameters.AddWithValue("@colPartSN", StrSNVal02);
                     oda.ExecuteNonQuery();
                 }
 
@@ -1457,8 +1453,6 @@ namespace TorteZa
                     String tip_dokumenta = "02";
                     broj_dela += 1;
                     String broj_dela_str = broj_dela.ToString();
-                    String Part_SAP_temp = StrSAPsifraVal03;
-                    String Part_SN_temp = StrSNVal03;
                     OleDbCommand oda = new OleDbCommand();
                     oda.Connection = conn;
                     oda.CommandText = "INSERT into tblMagacineCng (colRedBroj, colDatum, colVreme, colImeDela, colKolicina, colTip, colDocRb, colDocRbYear, colSAP, colPartSN) values (?, ?, ?, ?, ?, ?, ?, ?, ?, ?)";
@@ -1470,8 +1464,8 @@ namespace TorteZa
                     oda.Parameters.AddWithValue("@colTip", tip_dokumenta);
                     oda.Parameters.AddWithValue("@colDocRb", broj_dokumenta_str);
                     oda.Parameters.AddWithValue("@colDocRbYear", doc_year);
-                    oda.Parameters.AddWithValue("@colSAP", Part_SAP_temp);
-                    oda.Parameters.AddWithValue("@colPartSN", Part_SN_temp);
+                    oda.Parameters.AddWithValue("@colSAP", StrSAPsifraVal03);
+                    oda.Parameters.AddWithValue("@colPartSN", StrSNVal03);
                     oda.ExecuteNonQuery();
                 }
 
@@ -1485,8 +1479,6 @@ namespace TorteZa
                     String tip_dokumenta = "02";
                     broj_dela += 1;
                     String broj_dela_str = broj_dela.ToString();
-                    String Part_SAP_temp = StrSAPsifraVal04;
-                    String Part_SN_temp = StrSNVal04;
                     OleDbCommand oda = new OleDbCommand();
                     oda.Connection = conn;
                     oda.CommandText = "INSERT into tblMagacineCng (colRedBroj, colDatum, colVreme, colImeDela, colKolicina, colTip, colDocRb, colDocRbYear, colSAP, colPartSN) values (?, ?, ?, ?, ?, ?, ?, ?, ?, ?)";
@@ -1498,8 +1490,8 @@ namespace TorteZa
                     oda.Parameters.AddWithValue("@colTip", tip_dokumenta);
                     oda.Parameters.AddWithValue("@colDocRb", broj_dokumenta_str);
                     oda.Parameters.AddWithValue("@colDocRbYear", doc_year);
-                    oda.Parameters.AddWithValue("@colSAP", Part_SAP_temp);
-                    oda.Parameters.AddWithValue("@colPartSN", Part_SN_temp);
+                    oda.Parameters.AddWithValue("@colSAP", StrSAPsifraVal04);
+                    oda.Parameters.AddWithValue("@colPartSN", StrSNVal04);
                     oda.ExecuteNonQuery();
                 }
 
@@ -1513,8 +1505,6 @@ namespace TorteZa
                     String tip_dokumenta = "02";
                     broj_dela += 1;
                     String broj_dela_str = broj_dela.ToString();
-                    String Part_SAP_temp = StrSAPsifraVal05;
-                    String Part_SN_temp = StrSNVal05;
                     OleDbCommand oda = new OleDbCommand();
                     oda.Connection = conn;
                     oda.CommandText = "INSERT into tblMagacineCng (colRedBroj, colDatum, colVreme, colImeDela, colKolicina, colTip, colDocRb, colDocRbYear, colSAP, colPartSN) values (?, ?, ?, ?, ?, ?, ?, ?, ?, ?)";
@@ -1526,8 +1516,8 @@ namespace TorteZa
                     oda.Parameters.AddWithValue("@colTip", tip_dokumenta);
                     oda.Parameters.AddWithValue("@colDocRb", broj_dokumenta_str);
                     oda.Parameters.AddWithValue("@colDocRbYear", doc_year);
-                    oda.Parameters.AddWithValue("@colSAP", Part_SAP_temp);
-                    oda.Parameters.AddWithValue("@colPartSN", Part_SN_temp);
+                    oda.Parameters.AddWithValue("@colSAP", StrSAPsifraVal05);
+                    oda.Parameters.AddWithValue("@colPartSN", StrSNVal05);
                     oda.ExecuteNonQuery();
                 }
 
@@ -1541,8 +1531,6 @@ namespace TorteZa
                     String tip_dokumenta = "02";
                     broj_dela += 1;
                     String broj_dela_str = broj_dela.ToString();
-                    String Part_SAP_temp = StrSAPsifraVal06;
-                    String Part_SN_temp = StrSNVal06;
                     OleDbCommand oda = new OleDbCommand();
                     oda.Connection = conn;
                     oda.CommandText = "INSERT into tblMagacineCng (colRedBroj, colDatum, colVreme, colImeDela, colKolicina, colTip, colDocRb, colDocRbYear, colSAP, colPartSN) values (?, ?, ?, ?, ?, ?, ?, ?, ?, ?)";
@@ -1554,8 +1542,8 @@ namespace TorteZa
                     oda.Parameters.AddWithValue("@colTip", tip_dokumenta);
                     oda.Parameters.AddWithValue("@colDocRb", broj_dokumenta_str);
                     oda.Parameters.AddWithValue("@colDocRbYear", doc_year);
-                    oda.Parameters.AddWithValue("@colSAP", Part_SAP_temp);
-                    oda.Parameters.AddWithValue("@colPartSN", Part_SN_temp);
+                    oda.Parameters.AddWithValue("@colSAP", StrSAPsifraVal06);
+                    oda.Parameters.AddWithValue("@colPartSN", StrSNVal06);
                     oda.ExecuteNonQuery();
                 }
 
@@ -1569,8 +1557,6 @@ namespace TorteZa
                     String tip_dokumenta = "02";
                     broj_dela += 1;
                     String broj_dela_str = broj_dela.ToString();
-                    String Part_SAP_temp = StrSAPsifraVal07;
-                    String Part_SN_temp = StrSNVal07;
                     OleDbCommand oda = new OleDbCommand();
                     oda.Connection = conn;
                     oda.CommandText = "INSERT into tblMagacineCng (colRedBroj, colDatum, colVreme, colImeDela, colKolicina, colTip, colDocRb, colDocRbYear, colSAP, colPartSN) values (?, ?, ?, ?, ?, ?, ?, ?, ?, ?)";
@@ -1582,8 +1568,8 @@ namespace TorteZa
                     oda.Parameters.AddWithValue("@colTip", tip_dokumenta);
                     oda.Parameters.AddWithValue("@colDocRb", broj_dokumenta_str);
                     oda.Parameters.AddWithValue("@colDocRbYear", doc_year);
-                    oda.Parameters.AddWithValue("@colSAP", Part_SAP_temp);
-                    oda.Parameters.AddWithValue("@colPartSN", Part_SN_temp);
+                    oda.Parameters.AddWithValue("@colSAP", StrSAPsifraVal07);
+                    oda.Parameters.AddWithValue("@colPartSN", StrSNVal07);
                     oda.ExecuteNonQuery();
                 }
 
@@ -1597,8 +1583,6 @@ namespace TorteZa
                     String tip_dokumenta = "02";
                     broj_dela += 1;
                     String broj_dela_str = broj_dela.ToString();
-                    String Part_SAP_temp = StrSAPsifraVal08;
-                    String Part_SN_temp = StrSNVal08;
                     OleDbCommand oda = new OleDbCommand();
                     oda.Connection = conn;
                     oda.CommandText = "INSERT into tblMagacineCng (colRedBroj, colDatum, colVreme, colImeDela, colKolicina, colTip, colDocRb, colDocRbYear, colSAP, colPartSN) values (?, ?, ?, ?, ?, ?, ?, ?, ?, ?)";
@@ -1610,8 +1594,8 @@ namespace TorteZa
                     oda.Parameters.AddWithValue("@colTip", tip_dokumenta);
                     oda.Parameters.AddWithValue("@colDocRb", broj_dokumenta_str);
                     oda.Parameters.AddWithValue("@colDocRbYear", doc_year);
-                    oda.Parameters.AddWithValue("@colSAP", Part_SAP_temp);
-                    oda.Parameters.AddWithValue("@colPartSN", Part_SN_temp);
+                    oda.Parameters.AddWithValue("@colSAP", StrSAPsifraVal08);
+                    oda.Parameters.AddWithValue("@colPartSN", StrSNVal08);
                     oda.ExecuteNonQuery();
                 }
 
@@ -1625,8 +1609,6 @@ namespace TorteZa
                     String tip_dokumenta = "02";
                     broj_dela += 1;
                     String broj_dela_str = broj_dela.ToString();
-                    String Part_SAP_temp = StrSAPsifraVal09;
-                    String Part_SN_temp = StrSNVal09;
                     OleDbCommand oda = new OleDbCommand();
                     oda.Connection = conn;
                     oda.CommandText = "INSERT into tblMagacineCng (colRedBroj, colDatum, colVreme, colImeDela, colKolicina, colTip, colDocRb, colDocRbYear, colSAP, colPartSN) values (?, ?, ?, ?, ?, ?, ?, ?, ?, ?)";
@@ -1638,8 +1620,8 @@ namespace TorteZa
                     oda.Parameters.AddWithValue("@colTip", tip_dokumenta);
                     oda.Parameters.AddWithValue("@colDocRb", broj_dokumenta_str);
                     oda.Parameters.AddWithValue("@colDocRbYear", doc_year);
-                    oda.Parameters.AddWithValue("@colSAP", Part_SAP_temp);
-                    oda.Parameters.AddWithValue("@colPartSN", Part_SN_temp);
+                    oda.Parameters.AddWithValue("@colSAP", StrSAPsifraVal09);
+                    oda.Parameters.AddWithValue("@colPartSN", StrSNVal09);
                     oda.ExecuteNonQuery();
                 }
 
@@ -1653,8 +1635,6 @@ namespace TorteZa
                     String tip_dokumenta = "02";
                     broj_dela += 1;
                     String broj_dela_str = broj_dela.ToString();
-                    String Part_SAP_temp = StrSAPsifraVal10;
-                    String Part_SN_temp = StrSNVal10;
                     OleDbCommand oda = new OleDbCommand();
                     oda.Connection = conn;
                     oda.CommandText = "INSERT into tblMagacineCng (colRedBroj, colDatum, colVreme, colImeDela, colKolicina, colTip, colDocRb, colDocRbYear, colSAP, colPartSN) values (?, ?, ?, ?, ?, ?, ?, ?, ?, ?)";
@@ -1666,8 +1646,8 @@ namespace TorteZa
                     oda.Parameters.AddWithValue("@colTip", tip_dokumenta);
                     oda.Parameters.AddWithValue("@colDocRb", broj_dokumenta_str);
                     oda.Parameters.AddWithValue("@colDocRbYear", doc_year);
-                    oda.Parameters.AddWithValue("@colSAP", Part_SAP_temp);
-                    oda.Parameters.AddWithValue("@colPartSN", Part_SN_temp);
+                    oda.Parameters.AddWithValue("@colSAP", StrSAPsifraVal10);
+                    oda.Parameters.AddWithValue("@colPartSN", StrSNVal10);
                     oda.ExecuteNonQuery();
                 }
                 conn.Close();
