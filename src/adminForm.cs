@@ -46,9 +46,9 @@ namespace TorteZa
 
         public void fill_lb()
         {
+            var dbConn = new OleDbConnection();
             try
             {
-                var dbConn = new OleDbConnection();
                 dbConn.ConnectionString = "Provider=Microsoft.Jet.OLEDB.4.0;" + "Data Source =" +
                                           path_svr_database + ";" + "Persist Security Info=False;";
                 dbConn.Open();
@@ -68,13 +68,17 @@ namespace TorteZa
             {
                 MessageBox.Show("Greška: " + e.Message);
             }
+            finally
+            {
+                dbConn.Close();
+            }
         }
 
         public void fill_cbx_01()
         {
+            var dbConn = new OleDbConnection();
             try
             {
-                var dbConn = new OleDbConnection();
                 dbConn.ConnectionString = "Provider=Microsoft.Jet.OLEDB.4.0;" + "Data Source =" +
                                           path_svr_database + ";" + "Persist Security Info=False;";
                 dbConn.Open();
@@ -96,13 +100,17 @@ namespace TorteZa
             {
                 MessageBox.Show("Greška: " + e.Message);
             }
+            finally
+            {
+                dbConn.Close();
+            }
         }
 
         public void fill_cbx_02()
         {
+            var dbConn = new OleDbConnection();
             try
             {
-                var dbConn = new OleDbConnection();
                 dbConn.ConnectionString = "Provider=Microsoft.Jet.OLEDB.4.0;" + "Data Source =" +
                                           path_svr_database + ";" + "Persist Security Info=False;";
                 dbConn.Open();
@@ -124,13 +132,17 @@ namespace TorteZa
             {
                 MessageBox.Show("Greška: " + e.Message);
             }
+            finally
+            {
+                dbConn.Close();
+            }
         }
 
         public void fill_cbx_03()
         {
+            var dbConn = new OleDbConnection();
             try
             {
-                var dbConn = new OleDbConnection();
                 dbConn.ConnectionString = "Provider=Microsoft.Jet.OLEDB.4.0;" + "Data Source =" +
                                           path_svr_database + ";" + "Persist Security Info=False;";
                 dbConn.Open();
@@ -152,13 +164,17 @@ namespace TorteZa
             {
                 MessageBox.Show("Greška: " + e.Message);
             }
+            finally
+            {
+                dbConn.Close();
+            }
         }
 
         public void fill_cbx_04()
         {
+            var dbConn = new OleDbConnection();
             try
             {
-                var dbConn = new OleDbConnection();
                 dbConn.ConnectionString = "Provider=Microsoft.Jet.OLEDB.4.0;" + "Data Source =" +
                                           path_svr_database + ";" + "Persist Security Info=False;";
                 dbConn.Open();
@@ -180,6 +196,10 @@ namespace TorteZa
             {
                 MessageBox.Show("Greška: " + e.Message);
             }
+            finally
+            {
+                dbConn.Close();
+            }
         }
 
         #endregion
@@ -188,9 +208,9 @@ namespace TorteZa
 
         void field_fill()
         {
+            var dbConn = new OleDbConnection();
             try
             {
-                var dbConn = new OleDbConnection();
                 dbConn.ConnectionString = "Provider=Microsoft.Jet.OLEDB.4.0;" + "Data Source =" +
                                           path_svr_database + ";" + "Persist Security Info=False;";
                 dbConn.Open();
@@ -219,13 +239,17 @@ namespace TorteZa
             {
                 MessageBox.Show("Greška : " + e.Message);
             }
+            finally
+            {
+                dbConn.Close();
+            }
         }
 
-        public void part_update()
+        public bool part_update()
         {
+            var dbConn = new OleDbConnection();
             try
             {
-                var dbConn = new OleDbConnection();
                 dbConn.ConnectionString = "Provider=Microsoft.Jet.OLEDB.4.0;" + "Data Source =" +
                                           path_svr_database + ";" + "Persist Security Info=False;";
                 dbConn.Open();
@@ -249,18 +273,24 @@ namespace TorteZa
                 dbConn.Close();
                 MessageBox.Show("Izmene su uspešno sačuvane", "Info", MessageBoxButtons.OK,
                     MessageBoxIcon.Information);
+                return true;
             }
             catch (Exception e)
             {
                 MessageBox.Show("Greška: " + e.Message);
+                return false;
+            }
+            finally
+            {
+                dbConn.Close();
             }
         }
 
         public void part_delete()
         {
+            var dbConn = new OleDbConnection();
             try
             {
-                var dbConn = new OleDbConnection();
                 dbConn.ConnectionString = "Provider=Microsoft.Jet.OLEDB.4.0;" + "Data Source =" +
                                           path_svr_database + ";" + "Persist Security Info=False;";
                 dbConn.Open();
@@ -278,6 +308,10 @@ namespace TorteZa
             {
                 MessageBox.Show("Greška: " + e.Message);
             }
+            finally
+            {
+                dbConn.Close();
+            }
         }
 
         #endregion
@@ -287,9 +321,9 @@ namespace TorteZa
         public void src_auto()
         {
             lbParts.Items.Clear();
+            var dbConn = new OleDbConnection();
             try
             {
-                var dbConn = new OleDbConnection();
                 dbConn.ConnectionString = "Provider=Microsoft.Jet.OLEDB.4.0;" + "Data Source =" +
                                           path_svr_database + ";" + "Persist Security Info=False;";
                 dbConn.Open();
@@ -309,6 +343,10 @@ namespace TorteZa
             catch (Exception e)
             {
                 MessageBox.Show("Greška: " + e.Message);
+            }
+            finally
+            {
+                dbConn.Close();
             }
         }
 
@@ -376,6 +414,13 @@ namespace TorteZa
         private void btnSave_Click(object sender, EventArgs e)
         {
             Cursor.Current = Cursors.WaitCursor;
+            // UPDATE; ako ne uspe, izmene ostaju u edit modu
+            if (!part_update())
+            {
+                Cursor.Current = Cursors.Default;
+                return;
+            }
+
             // aktiviranje u formi
             lbParts.Enabled = true;
             btnAdd.Enabled = true;
@@ -389,8 +434,7 @@ namespace TorteZa
             // edit mode off
             in_edit_mode = false;
 
-            // UPDATE + REFRESH 
-            part_update();
+            // REFRESH
             lbParts.Items.Clear();
             fill_lb();
             src_auto();

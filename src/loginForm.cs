@@ -25,11 +25,11 @@ namespace TorteZa
         public bool user_check(string user, string pass)
         {
             bool found = false;
+            var dbConn = new OleDbConnection();
             try
             {
                 path_svr_database = File.ReadAllText(app_path);
 
-                var dbConn = new OleDbConnection();
                 dbConn.ConnectionString = "Provider=Microsoft.Jet.OLEDB.4.0;" + "Data Source =" +
                                           path_svr_database + ";" + "Persist Security Info=False;";
                 dbConn.Open();
@@ -51,6 +51,10 @@ namespace TorteZa
             catch (Exception e)
             {
                 MessageBox.Show("Greška: " + e.Message);
+            }
+            finally
+            {
+                dbConn.Close();
             }
             return found;
         }

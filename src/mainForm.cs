@@ -99,10 +99,10 @@ namespace TorteZa
 
         public void fill_dgv()
         {
+            OleDbConnection oConn = new OleDbConnection();
             try
             {
                 System.Windows.Forms.Cursor.Current = Cursors.WaitCursor;
-                OleDbConnection oConn = new OleDbConnection();
                 oConn.ConnectionString = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source =" + path_svr_database + ";Persist Security Info=False;";
                 oConn.Open();
 
@@ -143,16 +143,20 @@ namespace TorteZa
                 System.Windows.Forms.Cursor.Current = Cursors.Default;
                 System.Windows.Forms.MessageBox.Show("Greška (Fill DVG): " + ex.Message);
             }
+            finally
+            {
+                oConn.Close();
+            }
         }
 
         private void fill_cb_type()
         {
+            OleDbConnection oConn = new OleDbConnection();
             try
             {
                 System.Windows.Forms.Cursor.Current = Cursors.WaitCursor;
                 cb_type.Items.Clear();
                 cb_type.Items.Add("");
-                OleDbConnection oConn = new OleDbConnection();
                 oConn.ConnectionString = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source =" + path_svr_database + ";Persist Security Info=False;";
                 oConn.Open();
 
@@ -191,16 +195,20 @@ namespace TorteZa
                 System.Windows.Forms.Cursor.Current = Cursors.Default;
                 System.Windows.Forms.MessageBox.Show("Greška (CB Type): " + ex.Message);
             }
+            finally
+            {
+                oConn.Close();
+            }
         }
 
         private void fill_cb_pos01()
         {
+            OleDbConnection oConn = new OleDbConnection();
             try
             {
                 System.Windows.Forms.Cursor.Current = Cursors.WaitCursor;
                 cb_pos01.Items.Clear();
                 cb_pos01.Items.Add("");
-                OleDbConnection oConn = new OleDbConnection();
                 oConn.ConnectionString = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source =" + path_svr_database + ";Persist Security Info=False;";
                 oConn.Open();
 
@@ -239,16 +247,20 @@ namespace TorteZa
                 System.Windows.Forms.Cursor.Current = Cursors.Default;
                 System.Windows.Forms.MessageBox.Show("Greška (CB Pos01): " + ex.Message);
             }
+            finally
+            {
+                oConn.Close();
+            }
         }
 
         private void fill_cb_pos02()
         {
+            OleDbConnection oConn = new OleDbConnection();
             try
             {
                 System.Windows.Forms.Cursor.Current = Cursors.WaitCursor;
                 cb_pos02.Items.Clear();
                 cb_pos02.Items.Add("");
-                OleDbConnection oConn = new OleDbConnection();
                 oConn.ConnectionString = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source =" + path_svr_database + ";Persist Security Info=False;";
                 oConn.Open();
 
@@ -286,6 +298,10 @@ namespace TorteZa
             {
                 System.Windows.Forms.Cursor.Current = Cursors.Default;
                 System.Windows.Forms.MessageBox.Show("Greška (CB Pos02): " + ex.Message);
+            }
+            finally
+            {
+                oConn.Close();
             }
         }
 
@@ -342,12 +358,12 @@ namespace TorteZa
 
         private void src_dgv()
         {
+            OleDbConnection oConn = new OleDbConnection();
             try
             {
 
                 System.Windows.Forms.Cursor.Current = Cursors.WaitCursor;
 
-                OleDbConnection oConn = new OleDbConnection();
                 oConn.ConnectionString = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source =" + path_svr_database + ";Persist Security Info=False;";
                 oConn.Open();
 
@@ -381,6 +397,10 @@ namespace TorteZa
                 System.Windows.Forms.Cursor.Current = Cursors.Default;
                 System.Windows.Forms.MessageBox.Show("Greška: " + ex.Message);
             }
+            finally
+            {
+                oConn.Close();
+            }
 
 
         }
@@ -410,10 +430,10 @@ namespace TorteZa
 
         public void print_from_dgv()
         {
+            OleDbConnection oConn = new OleDbConnection();
             try
             {
                 System.Windows.Forms.Cursor.Current = Cursors.WaitCursor;
-                OleDbConnection oConn = new OleDbConnection();
                 oConn.ConnectionString = @"Provider=Microsoft.Jet.OLEDB.4.0;Data Source = |DataDirectory|\DB\dbWELBENOR.mdb;" + "Persist Security Info=False;";
                 oConn.Open();
 
@@ -459,16 +479,20 @@ namespace TorteZa
                 System.Windows.Forms.Cursor.Current = Cursors.Default;
                 System.Windows.Forms.MessageBox.Show("Greška (Print): " + ex.Message);
             }
+            finally
+            {
+                oConn.Close();
+            }
 
         }
 
         public void fill_data_label()
         {
+            OleDbConnection oConn = new OleDbConnection();
             try
             {
                 System.Windows.Forms.Cursor.Current = Cursors.WaitCursor;
 
-                OleDbConnection oConn = new OleDbConnection();
                 oConn.ConnectionString = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=|DataDirectory|\\DB\\dbWELBENOR.mdb;" + "Persist Security Info=False;";
                 oConn.Open();
 
@@ -513,15 +537,19 @@ namespace TorteZa
                 System.Windows.Forms.Cursor.Current = Cursors.Default;
                 System.Windows.Forms.MessageBox.Show("Greška: " + ex.Message);
             }
+            finally
+            {
+                oConn.Close();
+            }
         }
 
-        public void del_data_label()
+        public bool del_data_label()
         {
+            OleDbConnection oConn = new OleDbConnection();
             try
             {
                 System.Windows.Forms.Cursor.Current = Cursors.WaitCursor;
 
-                OleDbConnection oConn = new OleDbConnection();
                 oConn.ConnectionString = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=|DataDirectory|\\DB\\dbWELBENOR.mdb;" + "Persist Security Info=False;";
                 oConn.Open();
 
@@ -538,11 +566,17 @@ namespace TorteZa
                 oConn.Close();
 
                 System.Windows.Forms.Cursor.Current = Cursors.Default;
+                return true;
             }
             catch (Exception ex)
             {
                 System.Windows.Forms.Cursor.Current = Cursors.Default;
                 System.Windows.Forms.MessageBox.Show("Greška: " + ex.Message);
+                return false;
+            }
+            finally
+            {
+                oConn.Close();
             }
         }
 
@@ -780,7 +814,10 @@ namespace TorteZa
             }
             else
             {
-                del_data_label();
+                if (!del_data_label())
+                {
+                    return;
+                }
                 fill_data_label();
                 repView03Form report = new repView03Form();
                 report.ShowInTaskbar = false;
@@ -798,7 +835,10 @@ namespace TorteZa
             }
             else
             {
-                del_data_label();
+                if (!del_data_label())
+                {
+                    return;
+                }
                 fill_data_label();
                 repView03Form report = new repView03Form();
                 report.ShowInTaskbar = false;

@@ -23,11 +23,11 @@ namespace TorteZa
 
         public bool part_insert()
         {
+            var dbConn = new OleDbConnection();
             try
             {
                 path_svr_database = File.ReadAllText(app_path);
 
-                var dbConn = new OleDbConnection();
                 dbConn.ConnectionString = "Provider=Microsoft.Jet.OLEDB.4.0;" + "Data Source =" +
                                           path_svr_database + ";" + "Persist Security Info=False;";
                 dbConn.Open();
@@ -55,6 +55,10 @@ namespace TorteZa
             {
                 MessageBox.Show("Greška: " + e.Message);
                 return false;
+            }
+            finally
+            {
+                dbConn.Close();
             }
         }
 

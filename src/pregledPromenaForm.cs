@@ -40,6 +40,7 @@ namespace TorteZa
             is_loading = true;
             lb_promene.Items.Clear();
 
+            OleDbConnection cn = new OleDbConnection();
             try
             {
                 if (rb_01.Checked && !rb_02.Checked)
@@ -52,7 +53,6 @@ namespace TorteZa
                 } // End of if
 
                 // Декларацija објеката за рад са базом
-                OleDbConnection cn = new OleDbConnection();
                 cn.ConnectionString = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source =" + path_svr_database + ";Persist Security Info=False;";
                 cn.Open();
                 OleDbCommand cm = new OleDbCommand();
@@ -91,6 +91,10 @@ namespace TorteZa
             catch (Exception ex)
             {
                 MessageBox.Show("Greška: " + ex.Message);
+            }
+            finally
+            {
+                cn.Close();
             } // End od Try Catch
 
             // Нема вшише рада у метоци
@@ -105,9 +109,9 @@ namespace TorteZa
         // Kreiranje metode za storno promene
         public void storno_pr()
         {
+            OleDbConnection cn = new OleDbConnection();
             try
             {
-                OleDbConnection cn = new OleDbConnection();
                 cn.ConnectionString = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source =" + path_svr_database + ";Persist Security Info=False;";
                 cn.Open();
                 OleDbCommand cm = new OleDbCommand();
@@ -124,6 +128,10 @@ namespace TorteZa
             catch (Exception ex)
             {
                 MessageBox.Show("Greska: " + ex.Message);
+            }
+            finally
+            {
+                cn.Close();
             } // End of Try Catch 
         }
 
@@ -134,6 +142,7 @@ namespace TorteZa
 
         private void lb_promene_SelectedIndexChanged(object sender, EventArgs e)
         {
+            OleDbConnection cn = new OleDbConnection();
             try
             {
                 if (!is_loading)
@@ -158,7 +167,6 @@ namespace TorteZa
                         string docnmb = words[2];
                         stor_doc_nmb = docnmb;
 
-                        OleDbConnection cn = new OleDbConnection();
                         cn.ConnectionString = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source =" + path_svr_database + ";Persist Security Info=False;";
                         cn.Open();
                         OleDbCommand cm = new OleDbCommand();
@@ -182,6 +190,10 @@ namespace TorteZa
             catch (Exception ex)
             {
                 MessageBox.Show("Greška: " + ex.Message, "Greška");
+            }
+            finally
+            {
+                cn.Close();
             } // End of Try Catch
         }
 

@@ -1262,7 +1262,7 @@ namespace TorteZa
                 }
                 else
                 {
-                    if (string.IsNullOrEmpty(cb_part_01.Text)) { tb_part_kol_03.Text = "0"; }
+                    if (string.IsNullOrEmpty(cb_part_03.Text)) { tb_part_kol_03.Text = "0"; }
                 }
             }
         }

@@ -754,6 +754,7 @@ namespace TorteZa
 
         public void calculate_dif_01()
         {
+            OleDbConnection conn = new OleDbConnection();
             try
             {
                 if (String.IsNullOrEmpty(cb_part_01.Text))
@@ -762,7 +763,6 @@ namespace TorteZa
                 }
                 else
                 {
-                    OleDbConnection conn = new OleDbConnection();
                     conn.ConnectionString = "Provider=Microsoft.Jet.OLEDB.4.0" + ";Data Source =" + path_svr_database + ";Persist Security Info=False;";
                     conn.Open();
                     OleDbCommand oda = new OleDbCommand();
@@ -784,10 +784,15 @@ namespace TorteZa
             {
                 MessageBox.Show("Greška: " + ex.Message);
             }
+            finally
+            {
+                conn.Close();
+            }
         }
 
         public void calculate_dif_02()
         {
+            OleDbConnection conn = new OleDbConnection();
             try
             {
                 if (String.IsNullOrEmpty(cb_part_02.Text))
@@ -796,7 +801,6 @@ namespace TorteZa
                 }
                 else
                 {
-                    OleDbConnection conn = new OleDbConnection();
                     conn.ConnectionString = "Provider=Microsoft.Jet.OLEDB.4.0" + ";Data Source =" + path_svr_database + ";Persist Security Info=False;";
                     conn.Open();
                     OleDbCommand oda = new OleDbCommand();
@@ -818,10 +822,15 @@ namespace TorteZa
             {
                 MessageBox.Show("Greška: " + ex.Message);
             }
+            finally
+            {
+                conn.Close();
+            }
         }
 
         public void calculate_dif_03()
         {
+            OleDbConnection conn = new OleDbConnection();
             try
             {
                 if (String.IsNullOrEmpty(cb_part_03.Text))
@@ -830,7 +839,6 @@ namespace TorteZa
                 }
                 else
                 {
-                    OleDbConnection conn = new OleDbConnection();
                     conn.ConnectionString = "Provider=Microsoft.Jet.OLEDB.4.0" + ";Data Source =" + path_svr_database + ";Persist Security Info=False;";
                     conn.Open();
                     OleDbCommand oda = new OleDbCommand();
@@ -852,10 +860,15 @@ namespace TorteZa
             {
                 MessageBox.Show("Greška: " + ex.Message);
             }
+            finally
+            {
+                conn.Close();
+            }
         }
 
         public void calculate_dif_04()
         {
+            OleDbConnection conn = new OleDbConnection();
             try
             {
                 if (String.IsNullOrEmpty(cb_part_04.Text))
@@ -864,7 +877,6 @@ namespace TorteZa
                 }
                 else
                 {
-                    OleDbConnection conn = new OleDbConnection();
                     conn.ConnectionString = "Provider=Microsoft.Jet.OLEDB.4.0" + ";Data Source =" + path_svr_database + ";Persist Security Info=False;";
                     conn.Open();
                     OleDbCommand oda = new OleDbCommand();
@@ -886,10 +898,15 @@ namespace TorteZa
             {
                 MessageBox.Show("Greška: " + ex.Message);
             }
+            finally
+            {
+                conn.Close();
+            }
         }
 
         public void calculate_dif_05()
         {
+            OleDbConnection conn = new OleDbConnection();
             try
             {
                 if (String.IsNullOrEmpty(cb_part_05.Text))
@@ -898,7 +915,6 @@ namespace TorteZa
                 }
                 else
                 {
-                    OleDbConnection conn = new OleDbConnection();
                     conn.ConnectionString = "Provider=Microsoft.Jet.OLEDB.4.0" + ";Data Source =" + path_svr_database + ";Persist Security Info=False;";
                     conn.Open();
                     OleDbCommand oda = new OleDbCommand();
@@ -920,10 +936,15 @@ namespace TorteZa
             {
                 MessageBox.Show("Greška: " + ex.Message);
             }
+            finally
+            {
+                conn.Close();
+            }
         }
 
         public void calculate_dif_06()
         {
+            OleDbConnection conn = new OleDbConnection();
             try
             {
                 if (String.IsNullOrEmpty(cb_part_06.Text))
@@ -932,7 +953,6 @@ namespace TorteZa
                 }
                 else
                 {
-                    OleDbConnection conn = new OleDbConnection();
                     conn.ConnectionString = "Provider=Microsoft.Jet.OLEDB.4.0" + ";Data Source =" + path_svr_database + ";Persist Security Info=False;";
                     conn.Open();
                     OleDbCommand oda = new OleDbCommand();
@@ -954,10 +974,15 @@ namespace TorteZa
             {
                 MessageBox.Show("Greška: " + ex.Message);
             }
+            finally
+            {
+                conn.Close();
+            }
         }
 
         public void calculate_dif_07()
         {
+            OleDbConnection conn = new OleDbConnection();
             try
             {
                 if (String.IsNullOrEmpty(cb_part_07.Text))
@@ -966,7 +991,6 @@ namespace TorteZa
                 }
                 else
                 {
-                    OleDbConnection conn = new OleDbConnection();
                     conn.ConnectionString = "Provider=Microsoft.Jet.OLEDB.4.0" + ";Data Source =" + path_svr_database + ";Persist Security Info=False;";
                     conn.Open();
                     OleDbCommand oda = new OleDbCommand();
@@ -988,10 +1012,15 @@ namespace TorteZa
             {
                 MessageBox.Show("Greška: " + ex.Message);
             }
+            finally
+            {
+                conn.Close();
+            }
         }
 
         public void calculate_dif_08()
         {
+            OleDbConnection conn = new OleDbConnection();
             try
             {
                 if (String.IsNullOrEmpty(cb_part_08.Text))
@@ -1000,7 +1029,6 @@ namespace TorteZa
                 }
                 else
                 {
-                    OleDbConnection conn = new OleDbConnection();
                     conn.ConnectionString = "Provider=Microsoft.Jet.OLEDB.4.0" + ";Data Source =" + path_svr_database + ";Persist Security Info=False;";
                     conn.Open();
                     OleDbCommand oda = new OleDbCommand();
@@ -1022,10 +1050,15 @@ namespace TorteZa
             {
                 MessageBox.Show("Greška: " + ex.Message);
             }
+            finally
+            {
+                conn.Close();
+            }
         }
 
         public void calculate_dif_09()
         {
+            OleDbConnection conn = new OleDbConnection();
             try
             {
                 if (String.IsNullOrEmpty(cb_part_09.Text))
@@ -1034,7 +1067,6 @@ namespace TorteZa
                 }
                 else
                 {
-                    OleDbConnection conn = new OleDbConnection();
                     conn.ConnectionString = "Provider=Microsoft.Jet.OLEDB.4.0" + ";Data Source =" + path_svr_database + ";Persist Security Info=False;";
                     conn.Open();
                     OleDbCommand oda = new OleDbCommand();
@@ -1056,10 +1088,15 @@ namespace TorteZa
             {
                 MessageBox.Show("Greška: " + ex.Message);
             }
+            finally
+            {
+                conn.Close();
+            }
         }
 
         public void calculate_dif_10()
         {
+            OleDbConnection conn = new OleDbConnection();
             try
             {
                 if (String.IsNullOrEmpty(cb_part_10.Text))
@@ -1068,7 +1105,6 @@ namespace TorteZa
                 }
                 else
                 {
-                    OleDbConnection conn = new OleDbConnection();
                     conn.ConnectionString = "Provider=Microsoft.Jet.OLEDB.4.0" + ";Data Source =" + path_svr_database + ";Persist Security Info=False;";
                     conn.Open();
                     OleDbCommand oda = new OleDbCommand();
@@ -1089,6 +1125,10 @@ namespace TorteZa
             catch (Exception ex)
             {
                 MessageBox.Show("Greška: " + ex.Message);
+            }
+            finally
+            {
+                conn.Close();
             }
         }
 
@@ -1833,7 +1873,7 @@ namespace TorteZa
                 }
                 else
                 {
-                    if (String.IsNullOrEmpty(cb_part_01.Text))
+                    if (String.IsNullOrEmpty(cb_part_03.Text))
                     {
                         tb_part_kol_03.Text = "0";
                     }
